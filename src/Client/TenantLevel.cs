@@ -1,0 +1,19 @@
+namespace MaisonProtocol.Client
+{
+	/// <summary>
+	/// One row of the experience table: exp needed to reach level for a given rarity.
+	/// </summary>
+	public struct TenantLevel
+	{
+		public string rare;
+		public int level;
+		public int exp;
+
+		public TenantLevel(string rare, int level, int exp)
+		{
+			this.rare = rare;
+			this.level = level;
+			this.exp = exp;
+		}
+	}
+}

@@ -1,0 +1,21 @@
+namespace MaisonProtocol.House
+{
+	/// <summary>
+	/// Player's best recorded result for one quest, keyed by questId.
+	/// </summary>
+	public struct QuestProgress
+	{
+		public string questId;
+		public int score;
+		public int grade;
+		public float time;
+
+		public QuestProgress(string questId, int score, int grade, float time)
+		{
+			this.questId = questId;
+            this.score = score;
+			this.time = time;
+			this.grade = grade;
+		}
+	}
+}
