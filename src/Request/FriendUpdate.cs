@@ -5,9 +5,9 @@ namespace MaisonProtocol.Request
 	public class FriendUpdate : Request<FriendUpdate.Response>
 	{
 		/// <summary>
-		/// Private, so serializers that only read public fields will not send this list.
+		/// Ids of the friends the client knows, sent so the server can refresh their data.
 		/// </summary>
-		private string[] friends;
+		public string[] friends;
 
         #region Request
 
