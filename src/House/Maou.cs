@@ -1,7 +1,5 @@
 namespace MaisonProtocol.House
 {
-	using MaisonProtocol.Battle;
-
 	/// <summary>
 	/// A class, so copies share one instance; use Clone for an independent copy.
 	/// </summary>

@@ -1,7 +1,5 @@
 namespace MaisonProtocol.Request
 {
-	using MaisonProtocol.Client;
-
 	/// <summary>
 	/// Fetches the asset manifest, usually after a ResourcesOutdated handshake.
 	/// </summary>

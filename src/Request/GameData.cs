@@ -1,9 +1,6 @@
 namespace MaisonProtocol.Request
 {
-	using System;
-	using ICSharpCode.SharpZipLib.Zip;
 	using LitJson;
-	using MaisonProtocol.Client;
 	using Protocol;
 
 	/// <summary>

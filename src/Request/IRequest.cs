@@ -1,5 +1,3 @@
-using Protocol;
-
 namespace MaisonProtocol.Request
 {
 	public interface IRequest

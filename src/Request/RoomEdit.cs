@@ -1,7 +1,5 @@
 namespace MaisonProtocol.Request
 {
-	using MaisonProtocol.House;
-
 	/// <summary>
 	/// Replaces the tenant and furniture of the room at roomIndex.
 	/// </summary>

@@ -1,6 +1,5 @@
 namespace MaisonProtocol.Request
 {
-    using MaisonProtocol.House;
     /// <summary>
 	/// Use item tenant level up.
 	/// </summary>
