@@ -33,8 +33,7 @@ namespace MaisonProtocol.Request
 			/// </summary>
 			public GameDataZip(MaisonProtocol.Client.GameData gameData)
 			{
-				string str = JsonMapper.ToJson(gameData);
-				this.gameDataZip = Serializer.ZipString(str);
+				this.gameDataZip = Serializer.ZipString(JsonMapper.ToJson(gameData));
 			}
 
 			public GameDataZip(byte[] gameDataZip)
@@ -47,8 +46,7 @@ namespace MaisonProtocol.Request
 			/// </summary>
 			public MaisonProtocol.Client.GameData DecompressGameData()
 			{
-				string str = Serializer.UnZipString(gameDataZip);
-				return JsonMapper.ToObject<MaisonProtocol.Client.GameData>(str);
+				return JsonMapper.ToObject<MaisonProtocol.Client.GameData>(Serializer.UnZipString(gameDataZip));
 			}
 
 			/// <summary>
